@@ -57,6 +57,7 @@ namespace valtefen.neuroline {
                 zgc.MasterPane.PaneList[i].YAxis.CrossAuto = false;
                 zgc.MasterPane.PaneList[i].XAxis.Scale.FormatAuto = false;
             }
+            zgc.AxisChange();
             settings = Properties.Settings.Default;
         }
         public void signal(int[] d) {
