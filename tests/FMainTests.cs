@@ -1,9 +1,11 @@
 using System.Drawing;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using valtefen.neuroline;
 using valtefen.neuroline.blocks;
 using Xunit;
+using ZedGraph;
 
 namespace valtefen.neuroline.Tests {
     public class FMainTests {
@@ -17,6 +19,11 @@ namespace valtefen.neuroline.Tests {
         static void raise(blockItem b, string onEvent) {
             object tholder = typeof(blockItem).GetField("tholder", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(b);
             typeof(Control).GetMethod(onEvent, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(tholder, new object[] { System.EventArgs.Empty });
+        }
+
+        static CurveItem curve(FMain f, int pane) {
+            ZedGraphControl zgc = f.MdiChildren[0].Controls.OfType<ZedGraphControl>().Single();
+            return zgc.MasterPane.PaneList[pane].CurveList[0];
         }
 
         [Fact]
@@ -50,6 +57,32 @@ namespace valtefen.neuroline.Tests {
                 raise(device, "OnDoubleClick");
                 Assert.False(device.blockContent.Visible);
                 Assert.Equal(30, device.Height);
+            }
+        }
+
+        [Fact]
+        public void sampleLineEndsAsAPointInEachPanesCurve() {
+            using (FMain f = new FMain()) {
+                f.received("100 -50");
+                f.received("200,\t-100");
+                double[] expected = { 200, -100 };
+                for (int i = 0; i < 2; i++) {
+                    CurveItem c = curve(f, i);
+                    Assert.Equal("CH " + i, c.Label.Text);
+                    Assert.Equal(4, c.Points.Count);
+                    Assert.Equal(1, c.Points[3].X);
+                    Assert.Equal(expected[i], c.Points[3].Y);
+                }
+            }
+        }
+
+        [Fact]
+        public void lineShortOfAValueOrWithAWordAddsNothing() {
+            using (FMain f = new FMain()) {
+                f.received("7");
+                f.received("a b");
+                Assert.Equal(2, curve(f, 0).Points.Count);
+                Assert.Equal(2, curve(f, 1).Points.Count);
             }
         }
     }

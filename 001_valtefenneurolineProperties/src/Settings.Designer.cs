@@ -74,7 +74,7 @@ namespace valtefen.neuroline.Properties {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("None")]
+        [global::System.Configuration.DefaultSettingValueAttribute("One")]
         [global::System.Configuration.UserScopedSettingAttribute()]
         public global::System.IO.Ports.StopBits StopBits {
             get {

@@ -32,6 +32,8 @@ namespace valtefen.neuroline {
             this.IsMdiContainer = true;
             this.Name = "FMain";
             this.Text = "neuroline";
+            this.Load += new System.EventHandler(this.FMain_Load);
+            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.FMain_FormClosed);
             this.ResumeLayout(false);
         }
 

@@ -47,7 +47,7 @@ namespace valtefen.neuroline {
                 gp.YAxis.Title.Text = ytitle;
                 zgc.MasterPane.Add(gp);
                 lists[i] = new PointPairList();
-                LineItem lin1=gp.AddCurve("CH "+num.ToString(), lists[i], System.Drawing.Color.Red, SymbolType.None);
+                LineItem lin1=gp.AddCurve("CH "+i.ToString(), lists[i], System.Drawing.Color.Red, SymbolType.None);
                 // Two zero points give each curve a drawable segment before any data arrives.
                 lists[i].Add(0, 0);
                 lists[i].Add(0, 0);
@@ -63,8 +63,11 @@ namespace valtefen.neuroline {
         public void signal(int[] d) {
             int i = 0;
             while (i < numGraphs) {
+                lists[i].Add(x, d[i]);
                 i++;
             }
+            zgc.AxisChange();
+            zgc.Invalidate();
             x++;
         }
     }
