@@ -4,13 +4,16 @@
 # linked at COM1 (the PortName setting's default) in the program's folder, runs the program there
 # under Mono with ptyioctl.so preloaded, and, once the program holds the port open, writes FILE's
 # lines into the other end, one sample a line, 256 a second (the SamplingRate setting's default),
-# then stops. socat is ended when the program exits.
+# each second's lines at once and then a second's pause, then stops. socat is ended when the
+# program exits.
 # Usage: bash stubs/device.sh FILE
 set -eu
 if [ "${1:-}" = --feed ]; then
+    n=0
     while IFS= read -r line; do
         printf '%s\n' "$line"
-        sleep 0.0039
+        n=$((n + 1))
+        if [ $((n % 256)) -eq 0 ]; then sleep 1; fi
     done < "$2"
     exit
 fi

@@ -18,6 +18,10 @@ namespace valtefen.neuroline {
         /// </summary>
         PointPairList[] lists = new PointPairList[6];
         int x = 0;
+        /// <summary>
+        /// Rescales and redraws the panes once a second, so that they follow a streaming device.
+        /// </summary>
+        Timer redraw = new Timer();
         public FSpectrum() {
             InitializeComponent();
             settings = Properties.Settings.Default;
@@ -58,6 +62,13 @@ namespace valtefen.neuroline {
                 zgc.MasterPane.PaneList[i].XAxis.Scale.FormatAuto = false;
             }
             zgc.AxisChange();
+            redraw.Interval = 1000;
+            redraw.Tick += (sender, e) => {
+                zgc.AxisChange();
+                zgc.Invalidate();
+            };
+            redraw.Start();
+            Disposed += (sender, e) => redraw.Dispose();
             settings = Properties.Settings.Default;
         }
         public void signal(int[] d) {
@@ -66,8 +77,6 @@ namespace valtefen.neuroline {
                 lists[i].Add(x, d[i]);
                 i++;
             }
-            zgc.AxisChange();
-            zgc.Invalidate();
             x++;
         }
     }
