@@ -43,6 +43,7 @@ namespace valtefen.neuroline {
             // The layout is set before the panes are added, so they are arranged as columns of a
             // square grid.
             zgc.MasterPane.SetLayout(g, PaneLayout.SquareColPreferred);
+            g.Dispose();
             settings = Properties.Settings.Default;
             for (int i = 0; i < numGraphs; i++) {
                 GraphPane gp = new GraphPane();
