@@ -37,7 +37,7 @@ namespace valtefen.neuroline.blocks {
             this.tholder.Size = new System.Drawing.Size(358, 28);
             this.tholder.TabIndex = 2;
             this.tholder.Click += new System.EventHandler(this.tholder_Click);
-            this.tholder.DoubleClick += new System.EventHandler(this.panel1_DoubleClick);
+            this.tholder.DoubleClick += new System.EventHandler(this.tholder_DoubleClick);
             // 
             // title
             // 

@@ -45,7 +45,7 @@ namespace valtefen.neuroline.blocks {
         /// unselected block turns dark gray as it becomes selected, and a selected one turns back
         /// to bg.
         /// </summary>
-        public bool isSelected() {
+        public bool toggleSelection() {
             if (!selected) {
                 this.BackColor = Color.DarkGray;
                 this.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
@@ -87,7 +87,7 @@ namespace valtefen.neuroline.blocks {
         /// <summary>
         /// A double-click toggles between the collapsed title-only height and the expanded height.
         /// </summary>
-        private void panel1_DoubleClick(object sender, EventArgs e) {
+        private void tholder_DoubleClick(object sender, EventArgs e) {
             if (blockContent.Visible) {
                 blockContent.Visible = false;
                 this.Height = _mHeight;
@@ -101,7 +101,7 @@ namespace valtefen.neuroline.blocks {
         }
 
         private void tholder_Click(object sender, EventArgs e) {
-            isSelected();
+            toggleSelection();
         }
 
 
