@@ -52,7 +52,7 @@ namespace valtefen.neuroline {
                 gp.YAxis.Title.Text = ytitle;
                 zgc.MasterPane.Add(gp);
                 lists[i] = new PointPairList();
-                LineItem lin1=gp.AddCurve("CH "+i.ToString(), lists[i], System.Drawing.Color.Red, SymbolType.None);
+                gp.AddCurve("CH "+i.ToString(), lists[i], System.Drawing.Color.Red, SymbolType.None);
                 // Two zero points give each curve a drawable segment before any data arrives.
                 lists[i].Add(0, 0);
                 lists[i].Add(0, 0);
@@ -70,7 +70,6 @@ namespace valtefen.neuroline {
             };
             redraw.Start();
             Disposed += (sender, e) => redraw.Dispose();
-            settings = Properties.Settings.Default;
         }
         public void signal(int[] d) {
             int i = 0;
